@@ -4,7 +4,7 @@ using Xunit;
 namespace Software_Development.Tests
 {
     /// <summary>
-    /// The calculator's jobs, through the form as Program creates it. Needs DISPLAY (.ci/run starts Xvfb).
+    /// What the calculator does, through the form as Program creates it. Needs DISPLAY (.ci/run starts Xvfb).
     /// </summary>
     public class BaseMathOperationsTests
     {
