@@ -5,7 +5,7 @@ using Xunit;
 namespace Software_Development.Tests
 {
     /// <summary>
-    /// The rules that SimpleMath's operations rest on.
+    /// How SimpleMath handles bad input, zero divisors and rounding.
     /// </summary>
     public class SimpleMathTests
     {
