@@ -50,7 +50,7 @@ namespace Software_Development
         private void Calculate()
         {
             //if both terms and operator is set, calculate.
-            if ((!string.IsNullOrEmpty(txtbox_term1.Text) && !string.IsNullOrEmpty(txtbox_term2.Text) && combo_operation.SelectedIndex > -1))
+            if (!string.IsNullOrEmpty(txtbox_term1.Text) && !string.IsNullOrEmpty(txtbox_term2.Text) && combo_operation.SelectedIndex > -1)
             {
                 //depending on operator, calculate the outcome.
                 switch (combo_operation.Text)
